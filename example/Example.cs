@@ -1,7 +1,6 @@
 #:project ../src/FenlaLia.Plugins.Companion.csproj
 using FenlaLia.Plugins.Companion;
 
-// Usage: dotnet run example/Example.cs -- <user id> <user name> <process name> [log file]
 var user = new PushCommandUserInfo { ID = Int32.Parse(args[0]), Name = args[1] };
 Console.WriteLine(String.Format("User {0}: {1}", user.ID, user.Name));
 

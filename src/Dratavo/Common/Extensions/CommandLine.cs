@@ -5,7 +5,7 @@ namespace Dratavo.Common.Extensions
 {
     public static class CommandLine
     {
-        // Joins the arguments by spaces, quoting those that hold a space and leaving out empty ones.
+        // Quotes arguments that hold a space; leaves out empty ones.
         public static string Build(params string[] args)
         {
             return String.Join(" ", args
