@@ -27,8 +27,8 @@ namespace FenlaLia.Plugins.Companion
                 EnableRaisingEvents = true,
             };
 
-            debuggerProcess.Exited += new EventHandler((s, e) => 
-                Logger.Info("Debugger exited"));
+            debuggerProcess.Exited += (s, e) =>
+                Logger.Info("Debugger exited");
 
             if (!debuggerProcess.Start())
             {
